@@ -151,6 +151,7 @@ namespace Photomatix.Misc
     PresetOrProcess = 1 ,
     PresetOrMethod = 2 ,
     Custom = 3 ,
+    Method = 4 ,
   }
   public enum EDemosaicingQuality
   {
@@ -258,12 +259,17 @@ namespace Photomatix.Misc
     Error = 4 ,
     Link = 5 ,
   }
+  public enum EMethodType
+  {
+    Natural = 0 ,
+  }
   public enum ENoiseReductionType
   {
     None = -1 ,
     UnderExposed = 0 ,
     NormalAndUnderExposed = 1 ,
     All = 2 ,
+    Minimal = 3 ,
     MergedImage = 10 ,
   }
   public enum EPhotoImageType

@@ -35,4 +35,16 @@ namespace Photomatix.Misc {
 		public delegate void ToneMappingHandler();
 		public delegate void ViewSaveSettingsEnabledHandler(bool enabled);
 	}
+
+	public class AutomationEventArgs : EventArgs {
+	}
+
+	public class BeforeSettingsChangedEventArgs : EventArgs {
+	}
+
+	public class ControlScaledEventArgs : EventArgs {
+	}
+
+	public class ProcessingServerFailureEventArgs : EventArgs {
+	}
 }

@@ -281,6 +281,7 @@ public partial class LocalText
 	private const string KeyUrlOrder = "UrlOrder";
 	private const string KeyUrlUpgrade = "UrlUpgrade";
 	private const string KeyUrlOrderIxrarix = "UrlOrderIxrarix";
+	private const string KeyUrlOrderMicroApplication = "UrlOrderMicroApplication";
 	private const string KeyPhotomatixUpdateVersion = "PhotomatixUpdateVersion";
 	private const string KeyBlendingProcessingStatus = "BlendingProcessingStatus";
 	private const string KeyBlendingProcessingTitle = "BlendingProcessingTitle";

@@ -1,0 +1,36 @@
+using System;
+using System.Diagnostics;
+using Photomatix.Misc;
+
+namespace Photomatix.Utils
+{
+	/// <summary>
+	/// Small helpers: tracing of debug messages and string checks.
+	/// </summary>
+	public class MiscUtils
+	{
+		private static bool tracingEnabled = false;
+
+		/// <summary> When true, TraceMsg writes its messages (and the memory tracker records allocations). </summary>
+		public static bool TracingEnabled
+		{
+			get { return tracingEnabled; }
+			set { tracingEnabled = value; }
+		}
+
+		/// <summary> Formats and traces a message, and hands it to the application's message writer. </summary>
+		public static void TraceMsg(string format, params object[] args)
+		{
+			if (!tracingEnabled)
+				return;
+			string msg = string.Format(format, args);
+			Trace.WriteLine(msg);
+			RegistryAccess.TraceDebugForm(msg);
+		}
+
+		public static bool StringIsSet(string str)
+		{
+			return !string.IsNullOrEmpty(str);
+		}
+	}
+}
