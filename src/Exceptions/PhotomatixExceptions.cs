@@ -198,7 +198,7 @@ namespace Photomatix.Misc.Exceptions
       {
         try
         {
-          return ( EReturnCode ) retCode ;
+          return Enum.IsDefined ( typeof ( EReturnCode ) , retCode ) ? ( EReturnCode ) retCode : EReturnCode.Unknown ;
         }
         catch ( InvalidCastException )
         {

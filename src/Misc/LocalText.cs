@@ -1649,7 +1649,7 @@ namespace Photomatix.Misc
         /// <returns>Method name</returns>
         public static string GetMethodName(int method)
         {
-            if (method == 1 || method == 2 || method == 3)
+            if (method == 1 || method == 2 || method == 3 || method == 4)
             {
                 return GetMethodName((EToneMappingMethod)method);
             }
