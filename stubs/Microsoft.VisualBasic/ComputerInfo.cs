@@ -8,8 +8,30 @@ namespace Microsoft.VisualBasic.Devices
 {
 	public class ComputerInfo
 	{
-		// Size of a process's user address space: 47 bits on x86_64, 32 bits for a 32-bit process.
-		private static readonly ulong UserAddressSpace = IntPtr.Size == 8 ? 1UL << 47 : 1UL << 32;
+		// Size of the process's user address space: the stack sits at its top, so its end rounded up to a power of two.
+		private static ulong UserAddressSpace
+		{
+			get
+			{
+				ulong size = 1;
+				foreach (string line in File.ReadAllLines("/proc/self/maps"))
+				{
+					if (line.EndsWith("[stack]"))
+					{
+						while (size < MapRange(line)[1])
+							size <<= 1;
+					}
+				}
+				return size;
+			}
+		}
+
+		// Start and end of the range that a line of /proc/self/maps describes.
+		private static ulong[] MapRange(string line)
+		{
+			string[] range = line.Split(' ')[0].Split('-');
+			return new ulong[] { ulong.Parse(range[0], NumberStyles.HexNumber), ulong.Parse(range[1], NumberStyles.HexNumber) };
+		}
 
 		public ulong TotalPhysicalMemory
 		{
@@ -30,16 +52,15 @@ namespace Microsoft.VisualBasic.Devices
 		{
 			get
 			{
+				ulong space = UserAddressSpace;
 				ulong used = 0;
 				foreach (string line in File.ReadAllLines("/proc/self/maps"))
 				{
-					string[] range = line.Split(' ')[0].Split('-');
-					ulong start = ulong.Parse(range[0], NumberStyles.HexNumber);
-					ulong end = ulong.Parse(range[1], NumberStyles.HexNumber);
-					if (end <= UserAddressSpace)
-						used += end - start;
+					ulong[] range = MapRange(line);
+					if (range[1] <= space)
+						used += range[1] - range[0];
 				}
-				return UserAddressSpace - used;
+				return space - used;
 			}
 		}
 

@@ -40,7 +40,22 @@ typedef struct {
     uint32_t State, Protect, Type;
 } MEMORY_BASIC_INFORMATION;
 
-static const uint64_t user_address_space = sizeof(void *) == 8 ? 1ULL << 47 : 1ULL << 32;
+/* The size of the user address space: the stack sits at its top, so its end rounded up to a power of two. */
+static uint64_t user_address_space(void)
+{
+    unsigned long start, end;
+    uint64_t size = 1;
+    char line[512];
+    FILE *maps = fopen("/proc/self/maps", "r");
+
+    while (maps && fgets(line, sizeof line, maps))
+        if (strstr(line, "[stack]") && sscanf(line, "%lx-%lx", &start, &end) == 2)
+            while (size < end)
+                size <<= 1;
+    if (maps)
+        fclose(maps);
+    return size;
+}
 
 static uint32_t clamp(uint64_t value)
 {
@@ -50,7 +65,7 @@ static uint32_t clamp(uint64_t value)
 int GlobalMemoryStatus(MEMORYSTATUS *status)
 {
     struct sysinfo info;
-    uint64_t unit, total, avail, used = 0;
+    uint64_t unit, total, avail, used = 0, space = user_address_space();
     unsigned long start, end;
     char line[512];
     FILE *maps;
@@ -62,7 +77,7 @@ int GlobalMemoryStatus(MEMORYSTATUS *status)
     avail = info.freeram * unit + info.bufferram * unit;
     maps = fopen("/proc/self/maps", "r");
     while (maps && fgets(line, sizeof line, maps))
-        if (sscanf(line, "%lx-%lx", &start, &end) == 2 && end <= user_address_space)
+        if (sscanf(line, "%lx-%lx", &start, &end) == 2 && end <= space)
             used += end - start;
     if (maps)
         fclose(maps);
@@ -72,8 +87,8 @@ int GlobalMemoryStatus(MEMORYSTATUS *status)
     status->dwAvailPhys = clamp(avail);
     status->dwTotalPageFile = clamp(total + info.totalswap * unit);
     status->dwAvailPageFile = clamp(avail + info.freeswap * unit);
-    status->dwTotalVirtual = clamp(user_address_space);
-    status->dwAvailVirtual = clamp(user_address_space - used);
+    status->dwTotalVirtual = clamp(space);
+    status->dwAvailVirtual = clamp(space - used);
     return 1;
 }
 
@@ -85,7 +100,7 @@ void GetSystemInfo(SYSTEM_INFO *info)
     memset(info, 0, sizeof *info);
     info->dwPageSize = (uint32_t)page;
     info->lpMinimumApplicationAddress = (uint32_t)page;
-    info->lpMaximumApplicationAddress = clamp(user_address_space - page - 1);
+    info->lpMaximumApplicationAddress = clamp(user_address_space() - page - 1);
     info->dwNumberOfProcessors = (uint32_t)processors;
     info->dwActiveProcessorMask = processors >= 32 ? 0xFFFFFFFFU : (1U << processors) - 1;
     info->dwAllocationGranularity = (uint32_t)page;
