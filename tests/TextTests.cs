@@ -1,3 +1,4 @@
+using System.Globalization;
 using Photomatix.Misc;
 using Photomatix.Misc.Exceptions;
 using Xunit;
@@ -14,6 +15,23 @@ namespace PhotomatixMisc.Tests
             Assert.Equal(string.Empty, LocalText.TooltipCmdUndo);
             Assert.Equal("Tone Balancer", LocalText.GetMethodName((int)EToneMappingMethod.ToneBalancer));
             Assert.Equal("Fusion/Natural", LocalText.GetMethodName((int)EBlendingType.Realistic));
+        }
+
+        [Fact]
+        public void LocalizedCulturesFallBackToTheNeutralTexts()
+        {
+            CultureInfo culture = LocalText.Culture;
+            try
+            {
+                LocalText.Culture = new CultureInfo("de-DE");
+                Assert.False(LocalText.IsDefaultLanguage);
+                Assert.Equal("Photomatix Pro Version 7.1.2", LocalText.ApplicationNameWithFullVersion);
+                Assert.Equal("Could not open the file {0}.", LocalText.TextMsgErrOpen);
+            }
+            finally
+            {
+                LocalText.Culture = culture;
+            }
         }
 
         [Fact]

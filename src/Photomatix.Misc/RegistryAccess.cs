@@ -2154,9 +2154,9 @@ namespace Photomatix.Misc
         }
         public static float GetPhotomatixFloatKey(string section, string variable, float def) {
             try {
-                return (float)GetPhotomatixKey(section, variable, def);
+                return Convert.ToSingle(GetPhotomatixKey(section, variable, def));
             }
-            catch (InvalidCastException) {
+            catch (SystemException) {
                 return def;
             }
         }
