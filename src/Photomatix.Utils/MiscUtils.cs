@@ -9,19 +9,17 @@ namespace Photomatix.Utils
 	/// </summary>
 	public class MiscUtils
 	{
-		private static bool tracingEnabled = false;
-
-		/// <summary> When true, TraceMsg writes its messages (and the memory tracker records allocations). </summary>
+		/// <summary> When true, TraceMsg writes its messages (and the memory tracker records allocations). Off by default. </summary>
 		public static bool TracingEnabled
 		{
-			get { return tracingEnabled; }
-			set { tracingEnabled = value; }
+			get;
+			set;
 		}
 
 		/// <summary> Formats and traces a message, and hands it to the application's message writer. </summary>
 		public static void TraceMsg(string format, params object[] args)
 		{
-			if (!tracingEnabled)
+			if (!TracingEnabled)
 				return;
 			string msg = string.Format(format, args);
 			Trace.WriteLine(msg);
