@@ -9,21 +9,18 @@ namespace Microsoft.VisualBasic.Devices
 	public class ComputerInfo
 	{
 		// Size of the process's user address space: the stack sits at its top, so its end rounded up to a power of two.
-		private static ulong UserAddressSpace
+		private static ulong UserAddressSpace(string[] maps)
 		{
-			get
+			ulong size = 1;
+			foreach (string line in maps)
 			{
-				ulong size = 1;
-				foreach (string line in File.ReadAllLines("/proc/self/maps"))
+				if (line.EndsWith("[stack]"))
 				{
-					if (line.EndsWith("[stack]"))
-					{
-						while (size < MapRange(line)[1])
-							size <<= 1;
-					}
+					while (size < MapRange(line)[1])
+						size <<= 1;
 				}
-				return size;
 			}
+			return size;
 		}
 
 		// Start and end of the range that a line of /proc/self/maps describes.
@@ -45,16 +42,17 @@ namespace Microsoft.VisualBasic.Devices
 
 		public ulong TotalVirtualMemory
 		{
-			get { return UserAddressSpace; }
+			get { return UserAddressSpace(File.ReadAllLines("/proc/self/maps")); }
 		}
 
 		public ulong AvailableVirtualMemory
 		{
 			get
 			{
-				ulong space = UserAddressSpace;
+				string[] maps = File.ReadAllLines("/proc/self/maps");
+				ulong space = UserAddressSpace(maps);
 				ulong used = 0;
-				foreach (string line in File.ReadAllLines("/proc/self/maps"))
+				foreach (string line in maps)
 				{
 					ulong[] range = MapRange(line);
 					if (range[1] <= space)
