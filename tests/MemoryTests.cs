@@ -50,6 +50,46 @@ namespace PhotomatixMisc.Tests
             Assert.Throws<MemoryManagerException>(() => MemoryManager.FreeMem(PBuffer.MakeServerBuffer(8, true, "unknown")));
             MemoryManager.FreeMem(clone);
             MemoryManager.FreeMem(server);
+
+            // freeing by address leaves a block that another reference still holds
+            PBuffer held = MemoryManager.AllocMem(64, true);
+            held[0] = 5;
+            held.GetNewRef();
+            MemoryManager.FreeMem(held.Address);
+            held.Clear();
+            Assert.Equal(0, held[0]);
+            held.Dispose();
+        }
+
+        [Fact]
+        public void WideAndReallocatedBlocksAreMappedWhole()
+        {
+            MemoryManager.Initialize(true, true);
+            PBuffer wide = MemoryManager.AllocMem(typeof(int), 4096, true);
+            long last = wide.FullLength - 1;
+            wide[last] = 6;
+            PBuffer copy = MemoryManager.ClonePBuffer(wide);
+            Assert.Equal(6, copy[last]);
+            wide.Clear();
+            Assert.Equal(0, wide[last]);
+
+            string before = wide.MappingName;
+            wide.Reallocate();
+            Assert.NotEqual(before, wide.MappingName);
+            wide[last] = 8;
+            PBuffer moved = MemoryManager.ClonePBuffer(wide);
+            Assert.Equal(8, moved[last]);
+            MemoryManager.FreeMem(wide);
+            MemoryManager.FreeMem(copy);
+            MemoryManager.FreeMem(moved);
+
+            MemoryManager manager = new MemoryManager();
+            PBuffer unshared = manager.Allocate(16, false);
+            PBuffer shared = manager.Allocate(16, true);
+            shared[0] = 1;
+            Assert.Same(shared, manager.FindPBuffer(shared.Address));
+            manager.Free(shared);
+            manager.Free(unshared);
         }
 
         [Fact]

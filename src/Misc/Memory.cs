@@ -244,7 +244,7 @@ namespace Photomatix.Misc
 
 		public void Clear()
         {
-            ProcessingServerHandler.Instance.ZeroMemory(this, 0, this.Length);
+            ProcessingServerHandler.Instance.ZeroMemory(this, 0, this.FullLength);
         }
 
 
@@ -268,12 +268,12 @@ namespace Photomatix.Misc
 			{
 				if (!allocated)
 				{
-					ProcessingServerHandler.Instance.EnsureServerMemoryPresent(mappingName, len, shareable);
+					ProcessingServerHandler.Instance.EnsureServerMemoryPresent(mappingName, FullLength, shareable);
 					allocated = true;
 				}
 				handle = SharedMemoryUtils.AttachToSharedMemory(this.mappingName);
 			}
-			ptr = SharedMemoryUtils.MapSharedMemory(this.handle, (ulong)0, (ulong)this.len);
+			ptr = SharedMemoryUtils.MapSharedMemory(this.handle, (ulong)0, (ulong)this.FullLength);
 		}
 
 
@@ -312,7 +312,7 @@ namespace Photomatix.Misc
 			{
 				if (!allocated)
 				{
-					ProcessingServerHandler.Instance.EnsureServerMemoryPresent(mappingName, len, shareable);
+					ProcessingServerHandler.Instance.EnsureServerMemoryPresent(mappingName, FullLength, shareable);
 					allocated = true;
 				}
 			}
@@ -333,10 +333,12 @@ namespace Photomatix.Misc
 					DebugMemoryTracker.Instance.RemoveAlloc(clone);
 				}
 
+				Unmap();
 				ProcessingServerHandler.Instance.DeleteServerMemory(mappingName);
 				mappingName = clone.MappingName;
 				
 				
+				MemoryManager.RemovePBufferFromAllocList(clone);
 				clone.bufferType = EBufferType.Disposed;  // so clone does not free memory
 				GC.SuppressFinalize(clone);
 			}
@@ -616,7 +618,7 @@ namespace Photomatix.Misc
                 for (int i = 0; i < allocateds.Count; i++)
                 {
                     PBuffer buffer2Free = (PBuffer)allocateds[i];
-                    if (buffer2Free.Address == ptr)
+                    if (buffer2Free.AddressIfMapped == ptr)
                     {
                         return buffer2Free;
                     }
@@ -651,11 +653,6 @@ namespace Photomatix.Misc
 				throw new MemoryManagerException("Attempt to free pointer not assoicated with PBuffer");
 				
 			buffer2Free.Dispose();
-
-			if (buffer2Free.BufferType != PBuffer.EBufferType.ClientSide)
-			{
-				ProcessingServerHandler.Instance.DeleteServerMemory(buffer2Free.MappingName);
-			}
 		}
 
 
