@@ -51,7 +51,10 @@ namespace Photomatix.Misc
       XmlTextReader xmlReader = new XmlTextReader ( reader ) ;
       xmlReader.DtdProcessing = DtdProcessing.Ignore ;
       XmlDocument document = new XmlDocument () ;
-      document.Load ( xmlReader ) ;
+      using ( xmlReader )
+      {
+        document.Load ( xmlReader ) ;
+      }
       ParseNode ( document ) ;
       xNode = document ;
     }
@@ -61,6 +64,9 @@ namespace Photomatix.Misc
     public XmpParser ( XmpParser fromParser )
     {
       xNode = fromParser.xNode.Clone () ;
+      sb = new StringBuilder ( "" ) ;
+      textProperties = new Hashtable () ;
+      ParseNode ( xNode ) ;
     }
     public bool WriteXmp ( string fileName )
     {

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.IO;
+using System.Xml;
 using Photomatix.Misc;
 using Xunit;
 
@@ -33,8 +34,16 @@ namespace PhotomatixMisc.Tests
             {
                 Assert.True(parser.WriteXmp(written));
                 Assert.Equal(parser.HashText, new XmpParser(written).HashText);
-                Assert.True(new XmpParser(parser).WriteXmp(copied));
+                XmpParser copy = new XmpParser(parser);
+                Assert.True(copy.WriteXmp(copied));
                 Assert.Equal(File.ReadAllText(written), File.ReadAllText(copied));
+                Assert.Equal(parser.HashText, copy.HashText);
+                Assert.Equal(70, copy.GetObjectProperties()["Strength"]);
+
+                // a parsed preset, and one that does not parse, are let go of
+                File.WriteAllText(written, "<x:xmpmeta");
+                Assert.Throws<XmlException>(() => new XmpParser(written));
+                File.WriteAllText(written, "");
             }
             finally
             {
