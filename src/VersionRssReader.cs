@@ -151,7 +151,7 @@ namespace Photomatix.Misc
       HttpWebResponse response = ( HttpWebResponse ) ( ( HttpWebRequest ) WebRequest.Create ( url ) ).GetResponse () ;
       BinaryReader reader = new BinaryReader ( response.GetResponseStream () ) ;
       BinaryWriter writer = new BinaryWriter ( new FileStream ( Path.Combine ( RegistryAccess.AppDataDirectory , fileName ) , FileMode.Create , FileAccess.Write ) ) ;
-      int length = LatestVersion.Length ;
+      int length = LatestVersion.Length > 0 ? LatestVersion.Length : ( int ) response.ContentLength ;
       byte [] buffer = new byte [length] ;
       int totalRead = 0 ;
       while ( totalRead < length )
@@ -164,7 +164,7 @@ namespace Photomatix.Misc
         totalRead += read ;
       }
       reader.PeekChar () ;
-      writer.Write ( buffer ) ;
+      writer.Write ( buffer , 0 , totalRead ) ;
       writer.Close () ;
       reader.Close () ;
     }
@@ -183,7 +183,10 @@ namespace Photomatix.Misc
         reader.WhitespaceHandling = WhitespaceHandling.None ;
         reader.DtdProcessing = DtdProcessing.Ignore ;
         XmlDocument document = new XmlDocument () ;
-        document.Load ( reader ) ;
+        using ( reader )
+        {
+          document.Load ( reader ) ;
+        }
         versions = new ArrayList () ;
         foreach ( XmlNode channel in document.SelectNodes ( "rss/channel" ) )
         {

@@ -22,7 +22,7 @@ namespace PhotomatixMisc.Tests
     <item>
       <title>Photomatix Pro 7.1.2</title>
       <pubDate>5-Feb-2024 +0000</pubDate>
-      <enclosure url=""{0}/pmpro712.zip"" rallano:version=""7.1.2"" length=""{1}"" installer=""{0}/pmpro712.exe"" />
+      <enclosure url=""{0}/pmpro712.zip"" rallano:version=""7.1.2"" {1} installer=""{0}/pmpro712.exe"" />
       <rallano:releaseNotesLink>{0}/notes712.html</rallano:releaseNotesLink>
     </item>
   </channel>
@@ -37,15 +37,12 @@ namespace PhotomatixMisc.Tests
             return port;
         }
 
-        [Fact]
-        public void FeedGivesLatestVersionWhoseInstallerIsDownloaded()
+        // Serves the feed, whose latest enclosure gives the length (none when 0), and the installer; returns the downloaded file
+        static byte[] Download(byte[] installer, int length)
         {
-            byte[] installer = new byte[3000];
-            for (int i = 0; i < installer.Length; i++)
-                installer[i] = (byte)(i * 7);
             string server = "http://127.0.0.1:" + FreePort();
             string feed = Path.GetTempFileName();
-            File.WriteAllText(feed, string.Format(Feed, server, installer.Length));
+            File.WriteAllText(feed, string.Format(Feed, server, length > 0 ? "length=\"" + length + "\"" : ""));
             string downloaded = Path.Combine(RegistryAccess.AppDataDirectory, "pmpro712.exe");
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add(server + "/");
@@ -64,14 +61,15 @@ namespace PhotomatixMisc.Tests
             {
                 VersionRssReader reader = new VersionRssReader(feed);
                 Assert.True(reader.ReadVersion());
+                File.WriteAllText(feed, "");    // the feed is let go of once read
                 Assert.Equal(2, reader.Versions.Count);
                 VersionItem latest = reader.LatestVersion;
                 Assert.Equal("7.1.2", latest.VersionNumber);
                 Assert.Equal(server + "/notes712.html", latest.ReleaseNoteUrl);
-                Assert.Equal(installer.Length, latest.Length);
+                Assert.Equal(length, latest.Length);
 
                 reader.DownloadUrl();
-                Assert.Equal(installer, File.ReadAllBytes(downloaded));
+                return File.ReadAllBytes(downloaded);
             }
             finally
             {
@@ -80,6 +78,18 @@ namespace PhotomatixMisc.Tests
                 File.Delete(feed);
                 File.Delete(downloaded);
             }
+        }
+
+        [Fact]
+        public void FeedGivesLatestVersionWhoseInstallerIsDownloaded()
+        {
+            byte[] installer = new byte[3000];
+            for (int i = 0; i < installer.Length; i++)
+                installer[i] = (byte)(i * 7);
+            Assert.Equal(installer, Download(installer, installer.Length));
+            // a feed whose length is too large or missing still gives the file the server sent
+            Assert.Equal(installer, Download(installer, installer.Length + 100));
+            Assert.Equal(installer, Download(installer, 0));
         }
 
         [Fact]
