@@ -120,7 +120,7 @@ namespace Photomatix.Utils
                 {
                     if (c.HasChildren)
                     {
-                        ScaleInnerControls(c);
+                        ScaleInnerControls(c, scaleWidth, scaleHeight, exceptions);
                     }
                     else
                     {
