@@ -127,8 +127,8 @@ namespace PhotomatixMisc.Tests
         public void MemoryUtilsDescribeThisProcess()
         {
             MemoryUtils.MEMORYSTATUS status = MemoryUtils.GetMemoryStatus();
-            Assert.True(status.dwAvailPhys > 0);
-            Assert.True(status.dwTotalPhys >= status.dwAvailPhys);
+            Assert.True(status.dwAvailPhys.ToUInt64() > 0);
+            Assert.True(status.dwTotalPhys.ToUInt64() >= status.dwAvailPhys.ToUInt64());
             Assert.True(MemoryUtils.GetMemoryMap().Split('\n').Length > 2);
             Assert.False(MemoryUtils.ProcessHas32BitAddressSpace);
         }

@@ -11,12 +11,12 @@ namespace Photomatix.Utils
     /// typedef struct _MEMORYSTATUS { // mst 
     ///   DWORD dwLength; 
     ///   DWORD dwMemoryLoad; 
-    ///   DWORD dwTotalPhys; 
-    ///   DWORD dwAvailPhys; 
-    ///   DWORD dwTotalPageFile; 
-    ///   DWORD dwAvailPageFile; 
-    ///   DWORD dwTotalVirtual; 
-    ///   DWORD dwAvailVirtual; 
+    ///   SIZE_T dwTotalPhys; 
+    ///   SIZE_T dwAvailPhys; 
+    ///   SIZE_T dwTotalPageFile; 
+    ///   SIZE_T dwAvailPageFile; 
+    ///   SIZE_T dwTotalVirtual; 
+    ///   SIZE_T dwAvailVirtual; 
     /// } MEMORYSTATUS, *LPMEMORYSTATUS;
     /// </summary>
     public class MemoryUtils
@@ -26,12 +26,12 @@ namespace Photomatix.Utils
 		{
 			public uint dwLength;
 			public uint dwMemoryLoad;
-			public uint dwTotalPhys;
-			public uint dwAvailPhys;
-			public uint dwTotalPageFile;
-			public uint dwAvailPageFile;
-			public uint dwTotalVirtual;
-			public uint dwAvailVirtual;
+			public UIntPtr dwTotalPhys;
+			public UIntPtr dwAvailPhys;
+			public UIntPtr dwTotalPageFile;
+			public UIntPtr dwAvailPageFile;
+			public UIntPtr dwTotalVirtual;
+			public UIntPtr dwAvailVirtual;
 		}
 			
     [DllImport("kernel32.dll", SetLastError = true)]
@@ -104,14 +104,14 @@ namespace Photomatix.Utils
     {
         internal PROCESSOR_INFO_UNION p;
         public uint dwPageSize;
-        public uint lpMinimumApplicationAddress;
-        public uint lpMaximumApplicationAddress;
-        public uint dwActiveProcessorMask;
+        public UIntPtr lpMinimumApplicationAddress;
+        public UIntPtr lpMaximumApplicationAddress;
+        public UIntPtr dwActiveProcessorMask;
         public uint dwNumberOfProcessors;
         public uint dwProcessorType;
         public uint dwAllocationGranularity;
-        public uint wProcessorLevel;
-        public uint wProcessorRevision;
+        public ushort wProcessorLevel;
+        public ushort wProcessorRevision;
     };
 
     [DllImport("kernel32.dll")]

@@ -2,7 +2,7 @@
  * Stand-in for the three Windows kernel32.dll functions that MemoryUtils calls
  * (GlobalMemoryStatus, GetSystemInfo, VirtualQuery), for Mono on Linux.
  * Built into libkernel32.so; PhotomatixMisc.dll.config maps kernel32.dll to it.
- * The structures are laid out as MemoryUtils.cs declares them, not as Windows does.
+ * The structures are laid out as MemoryUtils.cs declares them, which is Windows' own layout.
  */
 #include <stdint.h>
 #include <stdio.h>
@@ -23,14 +23,15 @@
 #define PAGE_EXECUTE_READWRITE 0x40
 
 typedef struct {
-    uint32_t dwLength, dwMemoryLoad, dwTotalPhys, dwAvailPhys;
-    uint32_t dwTotalPageFile, dwAvailPageFile, dwTotalVirtual, dwAvailVirtual;
+    uint32_t dwLength, dwMemoryLoad;
+    uintptr_t dwTotalPhys, dwAvailPhys, dwTotalPageFile, dwAvailPageFile, dwTotalVirtual, dwAvailVirtual;
 } MEMORYSTATUS;
 
 typedef struct {
-    uint32_t dwOemId, dwPageSize, lpMinimumApplicationAddress, lpMaximumApplicationAddress;
-    uint32_t dwActiveProcessorMask, dwNumberOfProcessors, dwProcessorType;
-    uint32_t dwAllocationGranularity, wProcessorLevel, wProcessorRevision;
+    uint32_t dwOemId, dwPageSize;
+    uintptr_t lpMinimumApplicationAddress, lpMaximumApplicationAddress, dwActiveProcessorMask;
+    uint32_t dwNumberOfProcessors, dwProcessorType, dwAllocationGranularity;
+    uint16_t wProcessorLevel, wProcessorRevision;
 } SYSTEM_INFO;
 
 typedef struct {
@@ -57,11 +58,6 @@ static uint64_t user_address_space(void)
     return size;
 }
 
-static uint32_t clamp(uint64_t value)
-{
-    return value > 0xFFFFFFFFULL ? 0xFFFFFFFFU : (uint32_t)value;
-}
-
 int GlobalMemoryStatus(MEMORYSTATUS *status)
 {
     struct sysinfo info;
@@ -83,12 +79,12 @@ int GlobalMemoryStatus(MEMORYSTATUS *status)
         fclose(maps);
     status->dwLength = sizeof *status;
     status->dwMemoryLoad = total ? (uint32_t)(100 * (total - avail) / total) : 0;
-    status->dwTotalPhys = clamp(total);
-    status->dwAvailPhys = clamp(avail);
-    status->dwTotalPageFile = clamp(total + info.totalswap * unit);
-    status->dwAvailPageFile = clamp(avail + info.freeswap * unit);
-    status->dwTotalVirtual = clamp(space);
-    status->dwAvailVirtual = clamp(space - used);
+    status->dwTotalPhys = total;
+    status->dwAvailPhys = avail;
+    status->dwTotalPageFile = total + info.totalswap * unit;
+    status->dwAvailPageFile = avail + info.freeswap * unit;
+    status->dwTotalVirtual = space;
+    status->dwAvailVirtual = space - used;
     return 1;
 }
 
@@ -99,10 +95,10 @@ void GetSystemInfo(SYSTEM_INFO *info)
 
     memset(info, 0, sizeof *info);
     info->dwPageSize = (uint32_t)page;
-    info->lpMinimumApplicationAddress = (uint32_t)page;
-    info->lpMaximumApplicationAddress = clamp(user_address_space() - page - 1);
+    info->lpMinimumApplicationAddress = (uintptr_t)page;
+    info->lpMaximumApplicationAddress = user_address_space() - page - 1;
     info->dwNumberOfProcessors = (uint32_t)processors;
-    info->dwActiveProcessorMask = processors >= 32 ? 0xFFFFFFFFU : (1U << processors) - 1;
+    info->dwActiveProcessorMask = processors >= 64 ? UINTPTR_MAX : ((uintptr_t)1 << processors) - 1;
     info->dwAllocationGranularity = (uint32_t)page;
 }
 
