@@ -7,6 +7,12 @@ namespace Photomatix.Misc
     RotationPerspective = 1 ,
     Rotation = 2 ,
   }
+  public enum EBatchAdvancedSelectionMode
+  {
+    AutoBracketing = 1 ,
+    PartialSelection = 2 ,
+    Flambient = 3 ,
+  }
   public enum EBatchSetNamingType
   {
     ConcatFileNames = 0 ,
