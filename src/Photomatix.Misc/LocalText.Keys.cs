@@ -1,8 +1,3 @@
-using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using System.Drawing.Text;
-
-
 namespace Photomatix.Misc
 {
 public partial class LocalText

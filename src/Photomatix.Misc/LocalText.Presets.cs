@@ -1,9 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-using System.Drawing.Imaging;
-using System.Security.Cryptography;
-using System.Windows.Forms;
-using System.Xml.Serialization;
-
 namespace Photomatix.Misc
 {
 	public partial class LocalText

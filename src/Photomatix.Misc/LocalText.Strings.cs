@@ -1,6 +1,3 @@
-using System.Resources;
-using System.Windows.Forms;
-  
 namespace Photomatix.Misc                                 
 {
     public partial class LocalText

@@ -1,7 +1,4 @@
 using System;
-using System.Xml.Serialization;
-using System.Windows.Forms;
-using Microsoft.Win32;
 
 namespace Photomatix.Misc
 {
