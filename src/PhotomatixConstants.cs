@@ -533,10 +533,10 @@ namespace Photomatix.Misc {
 		public static readonly Color ColorForeDarkDisabled	=Color.FromArgb(149,149,149);
 		public static readonly Color ColorBackLight		=Color.FromArgb(247,247,247);
 
-		public static SaveFilterElement[] ParseSaveFilter(string strFiler) {
-			string[] arr = strFiler.Split("|".ToCharArray());
+		public static SaveFilterElement[] ParseSaveFilter(string strFilter) {
+			string[] arr = strFilter.Split("|".ToCharArray());
 			if ( arr.Length % 2 != 0 )
-				throw new PhotomatixException("Unmatching filter string: {0}",strFiler);
+				throw new PhotomatixException("Unmatching filter string: {0}",strFilter);
 
 			SaveFilterElement[] list = new SaveFilterElement[arr.Length/2 + 1];
 			for ( int i=0; i<arr.Length; i+=2 ) {

@@ -70,11 +70,11 @@ namespace Photomatix.Misc
 			if (bufferType == EBufferType.ClientSideManaged)
 				return (byte[])managedArr;
 
-			int olanetLength = (int)Length;
-			if (olanetLength != Length)
+			int length = (int)Length;
+			if (length != Length)
 				throw new System.ArgumentException("GetByteArray called on PBuffer larger than 2GB");
-			byte[] arr = new byte[olanetLength];
-			System.Runtime.InteropServices.Marshal.Copy(this.Address, arr, 0, olanetLength );
+			byte[] arr = new byte[length];
+			System.Runtime.InteropServices.Marshal.Copy(this.Address, arr, 0, length );
 			return arr;
 		}
 
@@ -617,10 +617,10 @@ namespace Photomatix.Misc
             {
                 for (int i = 0; i < allocateds.Count; i++)
                 {
-                    PBuffer buffer2Free = (PBuffer)allocateds[i];
-                    if (buffer2Free.AddressIfMapped == ptr)
+                    PBuffer buffer = (PBuffer)allocateds[i];
+                    if (buffer.AddressIfMapped == ptr)
                     {
-                        return buffer2Free;
+                        return buffer;
                     }
                 }
 

@@ -57,12 +57,12 @@ namespace Photomatix.Misc
         #endregion
 
         #region Application paths
-        static Assembly mainsAssembly;
+        static Assembly mainAssembly;
         public static WriteMessageHandler messageWriter;
 
         public static Assembly MainAssembly {
-            get { return mainsAssembly; }
-            set { mainsAssembly = value; }
+            get { return mainAssembly; }
+            set { mainAssembly = value; }
         }
         public static void TraceDebugForm(string mess) {
             if (mess != null && messageWriter != null) {
@@ -71,7 +71,7 @@ namespace Photomatix.Misc
         }
         public static string MainApplicationPath {
             get {
-                string location = mainsAssembly.Location;
+                string location = mainAssembly.Location;
                 return location.Substring(0, location.LastIndexOf("\\") + 1);
             }
         }
