@@ -549,7 +549,7 @@ namespace Photomatix.Misc {
 		public static SaveFilterElement[] GetSaveFilter(int bpsIn) {
 			if ( bpsIn == 8 )
 				return ParseSaveFilter(PhotomatixConstants.FileFilterSave8bit);
-			else if( bpsIn == PhotomatixConstants.IndexExifThumbOffset )
+			else if( bpsIn == 16 )
 				return ParseSaveFilter(PhotomatixConstants.FileFilterSave16bit);
 			else if ( bpsIn == 32 )
 				return ParseSaveFilter(PhotomatixConstants.FileFilterSaveHdr);

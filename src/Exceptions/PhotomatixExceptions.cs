@@ -265,7 +265,7 @@ namespace Photomatix.Misc.Exceptions
   }
   public class OutOfMemoryProcessException : ProcessException
   {
-    public OutOfMemoryProcessException () : base ( -4 )
+    public OutOfMemoryProcessException () : base ( ( int ) EReturnCode.OutOfMemory )
     {
     }
   }

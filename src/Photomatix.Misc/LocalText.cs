@@ -1646,7 +1646,7 @@ namespace Photomatix.Misc
         /// <returns>Method name</returns>
         public static string GetMethodName(int method)
         {
-            if (method == 1 || method == 2 || method == 3 || method == 4)
+            if (method == (int)EToneMappingMethod.DetailsEnhancer || method == (int)EToneMappingMethod.ToneCompressor || method == (int)EToneMappingMethod.ContrastOptimizer || method == (int)EToneMappingMethod.ToneBalancer)
             {
                 return GetMethodName((EToneMappingMethod)method);
             }

@@ -599,7 +599,7 @@ namespace Photomatix.Misc
 		public PBuffer AllocateOptimal(Type type, long toAlloc, bool shareable)
 		{
 			// allocate buffers above 100k natively ...
-			if (toAlloc > 102400)
+			if (toAlloc > PhotomatixConstants.MaxClientSideOptimAllocBytes)
 			{
 				return Allocate(type, toAlloc, shareable);
 			}

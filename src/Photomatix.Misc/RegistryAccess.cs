@@ -383,7 +383,7 @@ namespace Photomatix.Misc
         public const string KeyMainLeft = "MainLeftV3";
         public static int MainTop {
             get {
-                return GetPhotomatixIntKey(GeneralSection, KeyMainTop, 15);
+                return GetPhotomatixIntKey(GeneralSection, KeyMainTop, PhotomatixConstants.DefaultMainTop);
             }
             set {
                 SetPhotomatixKey(GeneralSection, KeyMainTop, value);
@@ -392,7 +392,7 @@ namespace Photomatix.Misc
         public const string KeyMainTop = "MainTopV3";
         public static int MainLeft {
             get {
-                return GetPhotomatixIntKey(GeneralSection, KeyMainLeft, 15);
+                return GetPhotomatixIntKey(GeneralSection, KeyMainLeft, PhotomatixConstants.DefaultMainLeft);
             }
             set {
                 SetPhotomatixKey(GeneralSection, KeyMainLeft, value);
@@ -401,7 +401,7 @@ namespace Photomatix.Misc
         public const string KeyMainWidth = "MainWidthV3";
         public static int MainWidth {
             get {
-                return GetPhotomatixIntKey(GeneralSection, KeyMainWidth, 1000);
+                return GetPhotomatixIntKey(GeneralSection, KeyMainWidth, PhotomatixConstants.DefaultMainWidth);
             }
             set {
                 SetPhotomatixKey(GeneralSection, KeyMainWidth, value);
@@ -410,7 +410,7 @@ namespace Photomatix.Misc
         public const string KeyMainHeight = "MainHeightV3";
         public static int MainHeight {
             get {
-                return GetPhotomatixIntKey(GeneralSection, KeyMainHeight, 720);
+                return GetPhotomatixIntKey(GeneralSection, KeyMainHeight, PhotomatixConstants.DefaultMainHeight);
             }
             set {
                 SetPhotomatixKey(GeneralSection, KeyMainHeight, value);
@@ -2407,10 +2407,10 @@ namespace Photomatix.Misc
             public static int GetAlignmentMaxShiftPercent(string section) {
                 int percent;
                 if(section == RegistryAccess.BatchSection) {
-                    percent = (int)Math.Ceiling(12d);
+                    percent = (int)Math.Ceiling(PhotomatixConstants.AlignmentDefaultMaxShiftProportionBatch * 100);
                 }
                 else {
-                    percent = (int)Math.Ceiling(12d);
+                    percent = (int)Math.Ceiling(PhotomatixConstants.AlignmentDefaultMaxShiftProportionGUI * 100);
                 }
                 return GetPhotomatixIntKey(section + subSectionAlign, KeyAlignmentMaxShiftPercent, percent);
             }

@@ -201,7 +201,7 @@ namespace Photomatix.Utils
 			{
 				string folderPath = Path.GetDirectoryName(f);
 				string folderName = Path.GetFileName(folderPath);
-				if (folderName.StartsWith("temp_lrexport2photomatix_") && folderName.Length == 35 && Directory.Exists(folderPath))
+				if (folderName.StartsWith(PhotomatixConstants.ImportTempFolderPrefix) && folderName.Length == PhotomatixConstants.ImportTempFolderLength && Directory.Exists(folderPath))
 				{
 					try
 					{
