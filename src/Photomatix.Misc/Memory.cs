@@ -273,7 +273,7 @@ namespace Photomatix.Misc
 				}
 				handle = SharedMemoryUtils.AttachToSharedMemory(this.mappingName);
 			}
-			ptr = SharedMemoryUtils.MapSharedMemory(this.handle, (ulong)0, (ulong)this.FullLength);
+			ptr = SharedMemoryUtils.MapSharedMemory(this.handle, 0, (ulong)this.FullLength);
 		}
 
 
@@ -528,7 +528,7 @@ namespace Photomatix.Misc
 				MiscUtils.TraceMsg("Largest virtual block is {0}MB.  Allocating unmanaged block of {1}MB.",max/(1024*1024),toAlloc/(1024*1024));
 
 				largeIntPtrHandle = SharedMemoryUtils.CreateSharedMemory((ulong)toAlloc, "LargeBlock");
-				largeIntPtrAddr = SharedMemoryUtils.MapSharedMemory(largeIntPtrHandle, (ulong)0, (ulong)toAlloc);
+				largeIntPtrAddr = SharedMemoryUtils.MapSharedMemory(largeIntPtrHandle, 0, (ulong)toAlloc);
 			}
 		}
 

@@ -1018,26 +1018,18 @@ namespace Photomatix.Misc
             }
         }
         public static ApplicationItem[] GetInstalledApplications() {
-            ArrayList installList = new ArrayList();
             ArrayList items = new ArrayList();
             const String keyName = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
             using (RegistryKey uninstall = Registry.LocalMachine.OpenSubKey(keyName)) {
                 foreach(string appKey in uninstall.GetSubKeyNames()) {
                     using (RegistryKey app = uninstall.OpenSubKey(appKey)) {
                         ApplicationItem item = new ApplicationItem(app.GetValue("InstallLocation") as string, app.GetValue("DisplayName") as string);
-                        Hashtable hashtable = new Hashtable();
-                        foreach(string varName in app.GetValueNames()) {
-                            hashtable.Add(varName, app.GetValue(varName));
-                        }
-                        installList.Add(hashtable);
                         items.Add(item);
                     }
                 }
             }
 
-            Hashtable[] installs = (Hashtable[])installList.ToArray(typeof(Hashtable));
-            ApplicationItem[] appItems = (ApplicationItem[])items.ToArray(typeof(ApplicationItem));
-            return appItems;
+            return (ApplicationItem[])items.ToArray(typeof(ApplicationItem));
         }
 
         public static bool IsXpOrLower {
@@ -1097,7 +1089,7 @@ namespace Photomatix.Misc
         // Returns ComputerInfo object
         public static ComputerInfo CurrentComputerInfo {
             get {
-                if((object)compInfo == null) {
+                if(compInfo == null) {
                     compInfo = new Microsoft.VisualBasic.Devices.ComputerInfo();
                 }
                 return compInfo;
@@ -1106,8 +1098,7 @@ namespace Photomatix.Misc
         public static UInt64 PhysicalMemoryAvailable {
             get {
                 try {
-                    ComputerInfo ci = CurrentComputerInfo;
-                    return ci.AvailablePhysicalMemory;
+                    return CurrentComputerInfo.AvailablePhysicalMemory;
                 }
                 catch (Exception e) {
                     return 512UL * 1024 * 1024;
@@ -1117,8 +1108,7 @@ namespace Photomatix.Misc
         public static UInt64 PhysicalMemoryTotal {
             get {
                 try {
-                    ComputerInfo ci = CurrentComputerInfo;
-                    return ci.TotalPhysicalMemory;
+                    return CurrentComputerInfo.TotalPhysicalMemory;
                 }
                 catch (Exception e) {
                     return 512UL * 1024 * 1024;
@@ -1148,8 +1138,7 @@ namespace Photomatix.Misc
         public static String CurrentComputerOS {
             get {
                 try {
-                    string os = CurrentComputerInfo.OSFullName;
-                    return os;
+                    return CurrentComputerInfo.OSFullName;
                 }
                 catch (Exception e) {
                     return String.Empty;
@@ -1159,8 +1148,7 @@ namespace Photomatix.Misc
         public static String CurrentComputerPlatform {
             get {
                 try {
-                    string os = CurrentComputerInfo.OSPlatform;
-                    return os;
+                    return CurrentComputerInfo.OSPlatform;
                 }
                 catch (Exception e) {
                     return String.Empty;
@@ -1170,8 +1158,7 @@ namespace Photomatix.Misc
         public static String CurrentComputerVersion {
             get {
                 try {
-                    string os = CurrentComputerInfo.OSVersion;
-                    return os;
+                    return CurrentComputerInfo.OSVersion;
                 }
                 catch (Exception e) {
                     return String.Empty;
@@ -1188,8 +1175,7 @@ namespace Photomatix.Misc
                 }
                 catch (Exception e) { }
                 try {
-                    string programFilesEnv = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
-                    return programFilesEnv;
+                    return Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
                 }
                 catch (Exception e) { }
                 return String.Empty;
@@ -1398,8 +1384,7 @@ namespace Photomatix.Misc
         }
         public static EPresetThumbOrientation PresetThumbOrientation {
             get {
-                EPresetThumbOrientation presetThumbOrientation = EPresetThumbOrientation.Vertical;
-                return presetThumbOrientation;
+                return EPresetThumbOrientation.Vertical;
             }
             set
             {
@@ -1440,8 +1425,7 @@ namespace Photomatix.Misc
         {
             get
             {
-                EBlendingType selectedBlendingType = EBlendingType.Adjust;
-                return selectedBlendingType;
+                return EBlendingType.Adjust;
             }
             set
             {
@@ -1512,8 +1496,7 @@ namespace Photomatix.Misc
                 try {
                     demosaicingQuality = (EDemosaicingQuality)RegistryAccess.GetPhotomatixIntKey(RegistryAccess.GeneralSection, KeyDemosaicingQuality, (int)demosaicingQuality);
                 }
-                catch (System.SystemException thrown) {
-                    string s = thrown.ToString();
+                catch (System.SystemException) {
                 }
                 if(!Enum.IsDefined(typeof(EDemosaicingQuality), demosaicingQuality))
                     return defaultQuality;
@@ -3059,7 +3042,7 @@ namespace Photomatix.Misc
             /** FUNCTION: *******************************************************************/
             public static float AutoBracketMaxTimeDiff {
                 get {
-                    return (float)(RegistryAccess.GetPhotomatixIntKey(RegistryAccess.BatchSection, KeyAutoBracketMaxTimeDiff, 200)) / 100f;
+                    return RegistryAccess.GetPhotomatixIntKey(RegistryAccess.BatchSection, KeyAutoBracketMaxTimeDiff, 200) / 100f;
                 }
                 set {
                     RegistryAccess.SetPhotomatixKey(RegistryAccess.BatchSection, KeyAutoBracketMaxTimeDiff, (int)(value * 100));

@@ -266,7 +266,7 @@ namespace Photomatix.Utils
 		}
 		public static bool CleanTempFiles()
 		{
-			return CleanTempFiles((string[])null);
+			return CleanTempFiles(null);
 		}
 		public static bool CleanTempFiles( string[] filesToClean)
 		{

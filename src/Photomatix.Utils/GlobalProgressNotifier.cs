@@ -127,7 +127,7 @@ namespace Photomatix.Utils
 				if (maxProgress == 0)
 					return 0.0f;
 				else
-					return ((float)currProgress) / ((float)maxProgress);
+					return (float)currProgress / maxProgress;
 			}
 		}
 

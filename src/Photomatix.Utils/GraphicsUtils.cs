@@ -73,7 +73,7 @@ namespace Photomatix.Utils
         /// </summary>
         public static System.Drawing.Size GetScaledSize(System.Drawing.Size s)
         {
-            return new System.Drawing.Size((int)(s.Width), (int)(s.Height));
+            return new System.Drawing.Size(s.Width, s.Height);
         }
 
         /// <summary>
@@ -193,10 +193,10 @@ namespace Photomatix.Utils
 			float upsizingFactor = fromSize.Width / (float ) toSize.Width;
 
             Rectangle targetRectangle = Rectangle.Ceiling(previewBezierPath.GetBounds());
-			int minX = (int) targetRectangle.Left;
-			int maxX = (int) targetRectangle.Right;
-			int minY = (int) targetRectangle.Top;
-            int maxY = (int)targetRectangle.Bottom;
+			int minX = targetRectangle.Left;
+			int maxX = targetRectangle.Right;
+			int minY = targetRectangle.Top;
+            int maxY = targetRectangle.Bottom;
             if (minX < 0) minX = 0;
             if (minX >= wPreview) minX = wPreview - 1;
             if (maxX < 0) maxX = 0;
