@@ -646,7 +646,7 @@ namespace Photomatix.Misc
 		{
             get
             {
-                return GetString("CMB_TM_METHOD1");
+                return GetString(KeyCmbTmMethod1);
             }
 		}
 
@@ -654,7 +654,7 @@ namespace Photomatix.Misc
 		{
             get
             {
-                return GetString("CMB_TM_METHOD2");
+                return GetString(KeyCmbTmMethod2);
             }
 		}
 
@@ -662,7 +662,7 @@ namespace Photomatix.Misc
         {
             get
             {
-                return GetString("CMB_TM_METHOD3");
+                return GetString(KeyCmbTmMethod3);
             }
         }
 
@@ -1512,7 +1512,7 @@ namespace Photomatix.Misc
         {
             get
             {
-                return GetString("CMB_TM_METHOD1");
+                return GetString(KeyMethodNameDetailsEnhancer);
             }
         }
 
@@ -1520,7 +1520,7 @@ namespace Photomatix.Misc
         {
             get
             {
-                return GetString("CMB_TM_METHOD2");
+                return GetString(KeyMethodNameToneCompressor);
             }
         }
 
@@ -1528,7 +1528,7 @@ namespace Photomatix.Misc
         {
             get
             {
-                return GetString("CMB_TM_METHOD3");
+                return GetString(KeyMethodNameContrastOptimizer);
             }
         }
 
