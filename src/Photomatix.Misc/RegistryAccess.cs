@@ -1066,7 +1066,9 @@ namespace Photomatix.Misc
         public static bool IsMachine64Bits {
             get {
                 try {
-                    string machineIDString = Registry.LocalMachine.OpenSubKey(@"HARDWARE\DESCRIPTION\System\CentralProcessor\0").GetValue("Identifier") as string;
+                    string machineIDString;
+                    using (RegistryKey processorKey = Registry.LocalMachine.OpenSubKey(@"HARDWARE\DESCRIPTION\System\CentralProcessor\0"))
+                        machineIDString = processorKey.GetValue("Identifier") as string;
                     if (machineIDString != null && machineIDString.IndexOf("64") >= 0) {
                         return true;
                     }
@@ -2026,14 +2028,16 @@ namespace Photomatix.Misc
             RegistryKey key = Registry.CurrentUser.OpenSubKey(regKey);
             if (key == null)
                 return null;
-            return key.GetValue(regVar);
+            using (key)
+                return key.GetValue(regVar);
         }
         public static string[] GetPhotomatixKeyValues(string section) {
             string keyPath = String.Join("\\", new string[] { FullPhotomatixKey, section });
             RegistryKey key = Registry.CurrentUser.OpenSubKey(keyPath);
             if (key == null)
                 return null;
-            return key.GetValueNames();
+            using (key)
+                return key.GetValueNames();
         }
         public static object GetPhotomatixKey(string section, string variable, object def, bool storePreviousValueInNewLocation) {
             try {
@@ -2084,7 +2088,8 @@ namespace Photomatix.Misc
                 if (val == null) {
                     RegistryKey oldKey = Registry.CurrentUser.OpenSubKey(FullPhotomatixKeyVersion3 + "\\" + section);
                     if (oldKey != null)
-                        result = oldKey.GetValue(variable);
+                        using (oldKey)
+                            result = oldKey.GetValue(variable);
                 }
                 if (storePreviousValueInNewLocation && val == null && result != null && result != def)
                     SetPhotomatixKey(section, variable, result);
@@ -2100,7 +2105,8 @@ namespace Photomatix.Misc
         public static void RemovePhotomatixKey(string section, string variable) {
             RegistryKey key = Registry.CurrentUser.OpenSubKey(FullPhotomatixKey + "\\" + section, true);
             if (key != null)
-                key.DeleteValue(variable, false);
+                using (key)
+                    key.DeleteValue(variable, false);
         }
         public static object GetPersistentPhotomatixProKey(string section, string variable, object def) {
             try {
@@ -2108,7 +2114,8 @@ namespace Photomatix.Misc
                 if (val == null) {
                     RegistryKey oldKey = Registry.CurrentUser.OpenSubKey(FullPhotomatixKeyVersion3 + "\\" + section);
                     if (oldKey != null)
-                        val = oldKey.GetValue(variable);
+                        using (oldKey)
+                            val = oldKey.GetValue(variable);
                 }
                 return val != null ? val : def;
             }
@@ -2187,7 +2194,8 @@ namespace Photomatix.Misc
                 RegistryKey key = Registry.CurrentUser.OpenSubKey(keyPath, true);
                 if (key == null)
                     key = Registry.CurrentUser.CreateSubKey(keyPath);
-                key.SetValue(variable, val);
+                using (key)
+                    key.SetValue(variable, val);
             }
             catch (System.Security.SecurityException) {
                 MessageBox.Show(LocalText.TextMsgAccessToRegistryDenied);
@@ -2200,7 +2208,8 @@ namespace Photomatix.Misc
                 RegistryKey key = Registry.CurrentUser.OpenSubKey(keyPath, true);
                 if (key == null)
                     key = Registry.CurrentUser.CreateSubKey(keyPath);
-                key.SetValue(variable, val);
+                using (key)
+                    key.SetValue(variable, val);
             }
             catch (System.Security.SecurityException) {
                 MessageBox.Show(LocalText.TextMsgAccessToRegistryDenied);
@@ -2222,8 +2231,9 @@ namespace Photomatix.Misc
                 RegistryKey key = Registry.CurrentUser.OpenSubKey(keyPath, true);
                 if (key == null)
                     return;
-                if (key.GetValue(variable) != null)
-                    key.DeleteValue(variable);
+                using (key)
+                    if (key.GetValue(variable) != null)
+                        key.DeleteValue(variable);
             }
             catch (System.Security.SecurityException) {
                 MessageBox.Show(LocalText.TextMsgAccessToRegistryDenied);
@@ -2242,12 +2252,14 @@ namespace Photomatix.Misc
                 lines.Add(String.Format("{0}={1}", valueName, startKey.GetValue(valueName)));
             }
             foreach (string subKeyName in startKey.GetSubKeyNames()) {
-                lines.AddRange(GetRegistryKeyDump(startKey.OpenSubKey(subKeyName)));
+                using (RegistryKey subKey = startKey.OpenSubKey(subKeyName))
+                    lines.AddRange(GetRegistryKeyDump(subKey));
             }
             return lines;
         }
         public static List<string> GetRallaNoKeyDump() {
-            return GetRegistryKeyDump(Registry.CurrentUser.OpenSubKey(String.Join("\\", new string[] { BaseKey, GetRallaNoSubKeyPath() })));
+            using (RegistryKey rallaNoKey = Registry.CurrentUser.OpenSubKey(String.Join("\\", new string[] { BaseKey, GetRallaNoSubKeyPath() })))
+                return GetRegistryKeyDump(rallaNoKey);
         }
         public static List<string> GetRegistryAccessDump() {
             List<string> lines = new List<string>();
