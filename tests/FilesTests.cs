@@ -23,6 +23,9 @@ namespace PhotomatixMisc.Tests
                 Assert.True(RegistryAccess.AddTemporaryFiles(new[] { inTemp2, outside }));
                 Assert.Equal(new[] { inTemp1, inTemp2, outside }, RegistryAccess.TemporaryFiles);
                 Assert.False(RegistryAccess.RemoveTemporaryFile("not listed"));
+                Assert.False(RegistryAccess.RemoveTemporaryFiles(new[] { "not listed", outside }));
+                Assert.Equal(new[] { inTemp1, inTemp2 }, RegistryAccess.TemporaryFiles);
+                RegistryAccess.AddTemporaryFile(outside);
 
                 Assert.False(FileUtils.CleanTempFiles());
                 Assert.False(File.Exists(inTemp1));

@@ -130,7 +130,7 @@ namespace Photomatix.Misc
                 return false;
             bool ret = true;
             foreach (string fileName in fileNames) {
-                ret = ret && AddTemporaryFile(fileName);
+                ret = AddTemporaryFile(fileName) && ret;
             }
             return ret;
         }
@@ -162,7 +162,7 @@ namespace Photomatix.Misc
                 return false;
             bool ret = true;
             foreach (string fileName in fileNames) {
-                ret = ret && RemoveTemporaryFile(fileName);
+                ret = RemoveTemporaryFile(fileName) && ret;
             }
             return ret;
         }
