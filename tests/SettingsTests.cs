@@ -37,6 +37,8 @@ namespace PhotomatixMisc.Tests
             Assert.Equal(1f, RegistryAccess.GetPhotomatixFloatKey(Section, "Ratio", 1f));
             Assert.Equal(3, RegistryAccess.GetPhotomatixIntKey(Section, "Ratio", 3));
             Assert.Equal(new Point(1, 2), RegistryAccess.GetPhotomatixPointKey(Section, "Ratio", new Point(1, 2)));
+            RegistryAccess.SetPhotomatixKey(Section, "Answer", "yes");
+            Assert.True(RegistryAccess.GetPhotomatixBoolKey(Section, "Answer"));
 
             RegistryAccess.SetPhotomatixKey(Section, "Suffix", 99);
             Assert.Equal(EDefaultNameSuffixType.Custom, RegistryAccess.GetPhotomatixEnumKey(Section, "Suffix", EDefaultNameSuffixType.Custom));

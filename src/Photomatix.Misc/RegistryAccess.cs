@@ -2155,7 +2155,7 @@ namespace Photomatix.Misc
         }
         public static bool GetPhotomatixBoolKey(string section, string variable, bool def) {
             try {
-                return GetPhotomatixIntKey(section, variable, def ? 1 : 0) != 0;
+                return (int)GetPhotomatixKey(section, variable, def ? 1 : 0) != 0;
             }
             catch (InvalidCastException) {
                 return GetPhotomatixKey(section, variable, def ? "YES" : "NO").ToString().ToUpper() == "YES";
