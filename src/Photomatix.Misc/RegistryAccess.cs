@@ -1227,7 +1227,10 @@ namespace Photomatix.Misc
 				if(acl == null)
 					return false;
 				
+				WindowsIdentity user = WindowsIdentity.GetCurrent();
 				foreach(FileSystemAccessRule ace in acl) {
+					if(!user.User.Equals(ace.IdentityReference) && !user.Groups.Contains(ace.IdentityReference))
+						continue;
 					if((FileSystemRights.Write & ace.FileSystemRights) == FileSystemRights.Write) {
 						if(ace.AccessControlType == AccessControlType.Allow)
 							hasAllow = true;
