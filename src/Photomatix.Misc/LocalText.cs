@@ -1753,7 +1753,7 @@ namespace Photomatix.Misc
         {
             get
             {
-                return GetString(KeyUrlSupport);
+                return GetString(KeyUrlSupportIxrarix);
             }
         }
 
