@@ -148,25 +148,27 @@ namespace Photomatix.Misc
     public void DownloadUrl ( string url )
     {
       string fileName = Photomatix.Utils.FileUtils.GetFileOnly ( url , "/" ) ;
-      HttpWebResponse response = ( HttpWebResponse ) ( ( HttpWebRequest ) WebRequest.Create ( url ) ).GetResponse () ;
-      BinaryReader reader = new BinaryReader ( response.GetResponseStream () ) ;
-      BinaryWriter writer = new BinaryWriter ( new FileStream ( Path.Combine ( RegistryAccess.AppDataDirectory , fileName ) , FileMode.Create , FileAccess.Write ) ) ;
-      int length = LatestVersion.Length > 0 ? LatestVersion.Length : ( int ) response.ContentLength ;
-      byte [] buffer = new byte [length] ;
-      int totalRead = 0 ;
-      while ( totalRead < length )
+      using ( HttpWebResponse response = ( HttpWebResponse ) ( ( HttpWebRequest ) WebRequest.Create ( url ) ).GetResponse () )
+      using ( BinaryReader reader = new BinaryReader ( response.GetResponseStream () ) )
+      using ( BinaryWriter writer = new BinaryWriter ( new FileStream ( Path.Combine ( RegistryAccess.AppDataDirectory , fileName ) , FileMode.Create , FileAccess.Write ) ) )
       {
-        int read = reader.Read ( buffer , totalRead , length - totalRead ) ;
-        if ( read <= 0 )
+        int length = LatestVersion.Length > 0 ? LatestVersion.Length : ( int ) response.ContentLength ;
+        byte [] buffer = new byte [length] ;
+        int totalRead = 0 ;
+        while ( totalRead < length )
         {
-          break ;
+          int read = reader.Read ( buffer , totalRead , length - totalRead ) ;
+          if ( read <= 0 )
+          {
+            break ;
+          }
+          totalRead += read ;
         }
-        totalRead += read ;
+        reader.PeekChar () ;
+        writer.Write ( buffer , 0 , totalRead ) ;
+        writer.Close () ;
+        reader.Close () ;
       }
-      reader.PeekChar () ;
-      writer.Write ( buffer , 0 , totalRead ) ;
-      writer.Close () ;
-      reader.Close () ;
     }
     public void DownloadUrl ()
     {

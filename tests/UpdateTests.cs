@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -90,6 +91,40 @@ namespace PhotomatixMisc.Tests
             // a feed whose length is too large or missing still gives the file the server sent
             Assert.Equal(installer, Download(installer, installer.Length + 100));
             Assert.Equal(installer, Download(installer, 0));
+        }
+
+        [Fact]
+        public void DownloadThatCannotWriteItsFileLetsGoOfTheConnection()
+        {
+            string server = "http://127.0.0.1:" + FreePort();
+            string folder = Path.Combine(RegistryAccess.AppDataDirectory, "taken.exe");
+            Directory.CreateDirectory(folder);  // a folder holds the installer's name
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(server + "/");
+            listener.Start();
+            Thread serve = new Thread(() =>
+            {
+                for (int i = 0; i < 3; i++)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    context.Response.ContentLength64 = 1;
+                    context.Response.OutputStream.WriteByte(1);
+                    context.Response.Close();
+                }
+            });
+            serve.Start();
+            try
+            {
+                // more failed downloads than the two connections a server is given
+                for (int i = 0; i < 3; i++)
+                    Assert.Throws<UnauthorizedAccessException>(() => new VersionRssReader().DownloadUrl(server + "/taken.exe"));
+            }
+            finally
+            {
+                serve.Join(5000);
+                listener.Close();
+                Directory.Delete(folder);
+            }
         }
 
         [Fact]
