@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Threading;
+using System.Threading.Tasks;
 using Photomatix.Misc;
 using Photomatix.Utils;
 using Xunit;
@@ -48,6 +49,22 @@ namespace PhotomatixMisc.Tests
             {
                 MiscUtils.TracingEnabled = false;
                 RegistryAccess.messageWriter = null;
+            }
+        }
+
+        [Fact]
+        public void BlocksTracedFromSeveralThreadsAreAllTracked()
+        {
+            MemoryManager.Initialize(true, true);
+            MiscUtils.TracingEnabled = true;
+            try
+            {
+                Parallel.For(0, 2000, i => MemoryManager.FreeMem(MemoryManager.AllocMem(16)));
+                Assert.Empty(DebugMemoryTracker.Instance.CurrentAllocs);
+            }
+            finally
+            {
+                MiscUtils.TracingEnabled = false;
             }
         }
     }

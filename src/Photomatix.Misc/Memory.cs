@@ -942,20 +942,23 @@ namespace Photomatix.Misc
 
 		internal void AddAlloc(PBuffer buf)
 		{
-			list.Add(new MemoryAlloc() { Buffer = buf, StackTrace = new StackTrace(5, true).ToString() });
+			lock (list) list.Add(new MemoryAlloc() { Buffer = buf, StackTrace = new StackTrace(5, true).ToString() });
 		}
 
 		internal void RemoveAlloc(PBuffer buf)
 		{
-			int indx = list.FindIndex(ma => (buf == ma.Buffer));
-			if (indx >= 0)
-				list.RemoveAt(indx);
+			lock (list)
+			{
+				int indx = list.FindIndex(ma => (buf == ma.Buffer));
+				if (indx >= 0)
+					list.RemoveAt(indx);
+			}
 		}
 
 		/// <summary> Get a list of currently active allocations and the stack location that each was made at. </summary>
 		public List<MemoryAlloc> CurrentAllocs
 		{
-			get {return new List<MemoryAlloc>(list);} 
+			get {lock (list) return new List<MemoryAlloc>(list);} 
 		}
 	}
 
